@@ -28,7 +28,7 @@ namespace Ribboncustomization
             }
         }
 
-        private void button_Click(object sender, RoutedEventArgs e)
+        private void showButton_Click(object sender, RoutedEventArgs e)
         {
             ribbonbutton1.Visibility = Visibility.Visible;
             Ribbon.SetShowInMoreCommands(ribbonbutton1, true);
@@ -44,7 +44,7 @@ namespace Ribboncustomization
             }
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void hideButton_Click(object sender, RoutedEventArgs e)
         {
             ribbonbutton1.Visibility = Visibility.Collapsed;
             Ribbon.SetShowInMoreCommands(ribbonbutton1, false);
