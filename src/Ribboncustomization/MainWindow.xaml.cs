@@ -30,8 +30,8 @@ namespace Ribboncustomization
 
         private void showButton_Click(object sender, RoutedEventArgs e)
         {
-            ribbonbutton1.Visibility = Visibility.Visible;
-            Ribbon.SetShowInMoreCommands(ribbonbutton1, true);
+            deleteButton.Visibility = Visibility.Visible;
+            Ribbon.SetShowInMoreCommands(deleteButton, true);
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
@@ -46,8 +46,8 @@ namespace Ribboncustomization
 
         private void hideButton_Click(object sender, RoutedEventArgs e)
         {
-            ribbonbutton1.Visibility = Visibility.Collapsed;
-            Ribbon.SetShowInMoreCommands(ribbonbutton1, false);
+            deleteButton.Visibility = Visibility.Collapsed;
+            Ribbon.SetShowInMoreCommands(deleteButton, false);
         }
     }
 }
